@@ -11,12 +11,188 @@ namespace zenraRa.Models {
     [global::System.Xml.Serialization.XmlRootAttribute("ssDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ssDataSet : global::System.Data.DataSet {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void vw_OnlineAdmissionRowChangeEventHandler(object sender, vw_OnlineAdmissionRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class vw_OnlineAdmissionDataTable : global::System.Data.TypedTableBase<vw_OnlineAdmissionRow> {
+            
+            private global::System.Data.DataColumn columnOAID;
+            
+            private global::System.Data.DataColumn columnOANo;
+            
+            private global::System.Data.DataColumn columnSName;
+            
+            private global::System.Data.DataColumn columnGenderID;
+            
+            private global::System.Data.DataColumn columnGenderName;
+            
+            private global::System.Data.DataColumn columnCourseID;
+            
+            private global::System.Data.DataColumn columnCourseName;
+            
+            private global::System.Data.DataColumn columnStream;
+            
+            private global::System.Data.DataColumn columnFName;
+            
+            private global::System.Data.DataColumn columnMName;
+            
+            private global::System.Data.DataColumn columnSocialCategoryID;
+            
+            private global::System.Data.DataColumn columnSocialCategoryName;
+            
+            private global::System.Data.DataColumn columnContactNo;
+            
+            private global::System.Data.DataColumn columnEmailID;
+            
+            private global::System.Data.DataColumn columnDOB;
+            
+            private global::System.Data.DataColumn columnFOccupation;
+            
+            private global::System.Data.DataColumn columnMOccupation;
+            
+            private global::System.Data.DataColumn columnPresentAddress;
+            
+            private global::System.Data.DataColumn columnPermanentAddress;
+            
+            private global::System.Data.DataColumn columnLastSchoolName;
+            
+            private global::System.Data.DataColumn columnLastClass;
+            
+            private global::System.Data.DataColumn columnLastClassYear;
+            
+            private global::System.Data.DataColumn columnLastClassMarks;
+            
+            private global::System.Data.DataColumn columnLastClassPercentage;
+            
+            private global::System.Data.DataColumn columnLastSchoolType;
+            
+            private global::System.Data.DataColumn columnStudentPhotoPath;
+            
+            private global::System.Data.DataColumn columnEntryDate;
+            
+            private global::System.Data.DataColumn columnTxnid;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnresStatus;
+            
+            private global::System.Data.DataColumn columnresAmount;
+            
+            private global::System.Data.DataColumn columnresTxnid;
+            
+            private global::System.Data.DataColumn columnresPayuMoneyId;
+            
+            private global::System.Data.DataColumn columnresMode;
+            
+            private global::System.Data.DataColumn columnresEntryDate;
+            
+            private global::System.Data.DataColumn columnAdmissionStatus;
+            
+            private global::System.Data.DataColumn columnSchoolRemark;
+            
+            private global::System.Data.DataColumn columnSchoolRemark2;
+            
+            private global::System.Data.DataColumn columnSchoolRemark3;
+            
+            private global::System.Data.DataColumn columnCityPnt;
+            
+            private global::System.Data.DataColumn columnTelephoneAndResidencePnt;
+            
+            private global::System.Data.DataColumn columnResidanceAddressPnt;
+            
+            private global::System.Data.DataColumn columnProfessionAndDesignationPnt;
+            
+            private global::System.Data.DataColumn columnParentQualification;
+            
+            private global::System.Data.DataColumn columnParentFullName;
+            
+            private global::System.Data.DataColumn columnReasonForLeaving;
+            
+            private global::System.Data.DataColumn columnAge;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnGenderBandS3;
+            
+            private global::System.Data.DataColumn columnEducationBandS3;
+            
+            private global::System.Data.DataColumn columnAgeBandS3;
+            
+            private global::System.Data.DataColumn columnNameBandS3;
+            
+            private global::System.Data.DataColumn columnEducationBandS2;
+            
+            private global::System.Data.DataColumn columnGenderBandS2;
+            
+            private global::System.Data.DataColumn columnAgeBandS2;
+            
+            private global::System.Data.DataColumn columnNameBandS2;
+            
+            private global::System.Data.DataColumn columnEducationBandS1;
+            
+            private global::System.Data.DataColumn columnGenderBandS1;
+            
+            private global::System.Data.DataColumn columnAgeBandS1;
+            
+            private global::System.Data.DataColumn columnNameBandS1;
+            
+            private global::System.Data.DataColumn columnAnnualIncomeFather;
+            
+            private global::System.Data.DataColumn columnAnnualIncomeMother;
+            
+            private global::System.Data.DataColumn columnOfficeAddressFather;
+            
+            private global::System.Data.DataColumn columnOfficeAddressMother;
+            
+            private global::System.Data.DataColumn columnTelephoneFather;
+            
+            private global::System.Data.DataColumn columnTelephoneMother;
+            
+            private global::System.Data.DataColumn columnQualificationMother;
+            
+            private global::System.Data.DataColumn columnQualificationFather;
+            
+            private global::System.Data.DataColumn columnMotherTongue;
+            
+            private global::System.Data.DataColumn columnNationality;
+            
+            private global::System.Data.DataColumn columnReligion;
+            
+            private global::System.Data.DataColumn columnCaste;
+            
+            private global::System.Data.DataColumn columnDate;
+            
+            private global::System.Data.DataColumn columnRegistrationNo;
+            
+            private global::System.Data.DataColumn columnSRNo;
+            
+            private global::System.Data.DataColumn columnFormNo;
+            
+            private global::System.Data.DataColumn columnEnquiryType;
+            
+            private global::System.Data.DataColumn columnRelationName;
+            
+            private global::System.Data.DataColumn columnPntRelationID;
+            
+            private global::System.Data.DataColumn columnPntAnnualIncome;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_OnlineAdmissionRowChangeEventHandler vw_OnlineAdmissionRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_OnlineAdmissionRowChangeEventHandler vw_OnlineAdmissionRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_OnlineAdmissionRowChangeEventHandler vw_OnlineAdmissionRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_OnlineAdmissionRowChangeEventHandler vw_OnlineAdmissionRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -573,6 +749,278 @@ namespace zenraRa.Models {
             public global::System.Data.DataColumn StudentIDColumn {
                 get {
                     return this.columnStudentID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnCID = base.Columns["CID"];
+                this.columnCertificateTypeID = base.Columns["CertificateTypeID"];
+                this.columnStudentID = base.Columns["StudentID"];
+                this.columnCertNo = base.Columns["CertNo"];
+                this.columnIsCategoryStudent = base.Columns["IsCategoryStudent"];
+                this.columnLastStudiedClass = base.Columns["LastStudiedClass"];
+                this.columnLastExamTaken = base.Columns["LastExamTaken"];
+                this.columnIsFailedInClass = base.Columns["IsFailedInClass"];
+                this.columnSubjectsStudied = base.Columns["SubjectsStudied"];
+                this.columnQualifiedForPromotion = base.Columns["QualifiedForPromotion"];
+                this.columnDuesPaidUpto = base.Columns["DuesPaidUpto"];
+                this.columnAvailedFeeConcession = base.Columns["AvailedFeeConcession"];
+                this.columnAYTotalDays = base.Columns["AYTotalDays"];
+                this.columnAYPresentDays = base.Columns["AYPresentDays"];
+                this.columnNccDetails = base.Columns["NccDetails"];
+                this.columnExtraCurricular = base.Columns["ExtraCurricular"];
+                this.columnGeneralConduct = base.Columns["GeneralConduct"];
+                this.columnDateOfApplication = base.Columns["DateOfApplication"];
+                this.columnDateOfIssue = base.Columns["DateOfIssue"];
+                this.columnReasonForLeaving = base.Columns["ReasonForLeaving"];
+                this.columnOtherRemarks = base.Columns["OtherRemarks"];
+                this.columnEntryDate = base.Columns["EntryDate"];
+                this.columnEntryBy = base.Columns["EntryBy"];
+                this.columnModifiedBy = base.Columns["ModifiedBy"];
+                this.columnModifiedAt = base.Columns["ModifiedAt"];
+                this.columnInstituteID = base.Columns["InstituteID"];
+                this.columnRegNo = base.Columns["RegNo"];
+                this.columnAdmissionNo = base.Columns["AdmissionNo"];
+                this.columnEnrolNo = base.Columns["EnrolNo"];
+                this.columnSName = base.Columns["SName"];
+                this.columnGenderID = base.Columns["GenderID"];
+                this.columnBatchID = base.Columns["BatchID"];
+                this.columnCourseName = base.Columns["CourseName"];
+                this.columnBatchName = base.Columns["BatchName"];
+                this.columnCourseID = base.Columns["CourseID"];
+                this.columnFName = base.Columns["FName"];
+                this.columnMName = base.Columns["MName"];
+                this.columnadmissionDate = base.Columns["admissionDate"];
+                this.columnDOB = base.Columns["DOB"];
+                this.columnReligionID = base.Columns["ReligionID"];
+                this.columnPrimaryContactNo = base.Columns["PrimaryContactNo"];
+                this.columnSocialCategoryID = base.Columns["SocialCategoryID"];
+                this.columnBloodGroupID = base.Columns["BloodGroupID"];
+                this.columnAadharNo = base.Columns["AadharNo"];
+                this.columnStudentPhotoPath = base.Columns["StudentPhotoPath"];
+                this.columnStudentStatusID = base.Columns["StudentStatusID"];
+                this.columnisActive = base.Columns["isActive"];
+                this.columnGenderName = base.Columns["GenderName"];
+                this.columnStudentStatusName = base.Columns["StudentStatusName"];
+                this.columnTransportLocationID = base.Columns["TransportLocationID"];
+                this.columnisDeleted = base.Columns["isDeleted"];
+                this.columnTransportLocationName = base.Columns["TransportLocationName"];
+                this.columnTransportLocationPrice = base.Columns["TransportLocationPrice"];
+                this.columnFeeCategoryID = base.Columns["FeeCategoryID"];
+                this.columnStudentAddress = base.Columns["StudentAddress"];
+                this.columnFeeCategoryName = base.Columns["FeeCategoryName"];
+                this.columnEmailID = base.Columns["EmailID"];
+                this.columnRollNo = base.Columns["RollNo"];
+                this.columnFeeBookNo = base.Columns["FeeBookNo"];
+                this.columnAlternateContactNo = base.Columns["AlternateContactNo"];
+                this.columnOutstandingFee = base.Columns["OutstandingFee"];
+                this.columnEmergencyContactNo = base.Columns["EmergencyContactNo"];
+                this.columnNationalityID = base.Columns["NationalityID"];
+                this.columnAdmissionClassID = base.Columns["AdmissionClassID"];
+                this.columnAdmissionClassName = base.Columns["AdmissionClassName"];
+                this.columnNationalityName = base.Columns["NationalityName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnCID = new global::System.Data.DataColumn("CID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCID);
+                this.columnCertificateTypeID = new global::System.Data.DataColumn("CertificateTypeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCertificateTypeID);
+                this.columnStudentID = new global::System.Data.DataColumn("StudentID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentID);
+                this.columnCertNo = new global::System.Data.DataColumn("CertNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCertNo);
+                this.columnIsCategoryStudent = new global::System.Data.DataColumn("IsCategoryStudent", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCategoryStudent);
+                this.columnLastStudiedClass = new global::System.Data.DataColumn("LastStudiedClass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastStudiedClass);
+                this.columnLastExamTaken = new global::System.Data.DataColumn("LastExamTaken", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastExamTaken);
+                this.columnIsFailedInClass = new global::System.Data.DataColumn("IsFailedInClass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsFailedInClass);
+                this.columnSubjectsStudied = new global::System.Data.DataColumn("SubjectsStudied", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubjectsStudied);
+                this.columnQualifiedForPromotion = new global::System.Data.DataColumn("QualifiedForPromotion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQualifiedForPromotion);
+                this.columnDuesPaidUpto = new global::System.Data.DataColumn("DuesPaidUpto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDuesPaidUpto);
+                this.columnAvailedFeeConcession = new global::System.Data.DataColumn("AvailedFeeConcession", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvailedFeeConcession);
+                this.columnAYTotalDays = new global::System.Data.DataColumn("AYTotalDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAYTotalDays);
+                this.columnAYPresentDays = new global::System.Data.DataColumn("AYPresentDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAYPresentDays);
+                this.columnNccDetails = new global::System.Data.DataColumn("NccDetails", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNccDetails);
+                this.columnExtraCurricular = new global::System.Data.DataColumn("ExtraCurricular", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExtraCurricular);
+                this.columnGeneralConduct = new global::System.Data.DataColumn("GeneralConduct", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGeneralConduct);
+                this.columnDateOfApplication = new global::System.Data.DataColumn("DateOfApplication", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOfApplication);
+                this.columnDateOfIssue = new global::System.Data.DataColumn("DateOfIssue", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOfIssue);
+                this.columnReasonForLeaving = new global::System.Data.DataColumn("ReasonForLeaving", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReasonForLeaving);
+                this.columnOtherRemarks = new global::System.Data.DataColumn("OtherRemarks", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOtherRemarks);
+                this.columnEntryDate = new global::System.Data.DataColumn("EntryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryDate);
+                this.columnEntryBy = new global::System.Data.DataColumn("EntryBy", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryBy);
+                this.columnModifiedBy = new global::System.Data.DataColumn("ModifiedBy", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedBy);
+                this.columnModifiedAt = new global::System.Data.DataColumn("ModifiedAt", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedAt);
+                this.columnInstituteID = new global::System.Data.DataColumn("InstituteID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInstituteID);
+                this.columnRegNo = new global::System.Data.DataColumn("RegNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegNo);
+                this.columnAdmissionNo = new global::System.Data.DataColumn("AdmissionNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissionNo);
+                this.columnEnrolNo = new global::System.Data.DataColumn("EnrolNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnrolNo);
+                this.columnSName = new global::System.Data.DataColumn("SName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSName);
+                this.columnGenderID = new global::System.Data.DataColumn("GenderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenderID);
+                this.columnBatchID = new global::System.Data.DataColumn("BatchID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBatchID);
+                this.columnCourseName = new global::System.Data.DataColumn("CourseName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCourseName);
+                this.columnBatchName = new global::System.Data.DataColumn("BatchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBatchName);
+                this.columnCourseID = new global::System.Data.DataColumn("CourseID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCourseID);
+                this.columnFName = new global::System.Data.DataColumn("FName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFName);
+                this.columnMName = new global::System.Data.DataColumn("MName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMName);
+                this.columnadmissionDate = new global::System.Data.DataColumn("admissionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadmissionDate);
+                this.columnDOB = new global::System.Data.DataColumn("DOB", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOB);
+                this.columnReligionID = new global::System.Data.DataColumn("ReligionID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReligionID);
+                this.columnPrimaryContactNo = new global::System.Data.DataColumn("PrimaryContactNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrimaryContactNo);
+                this.columnSocialCategoryID = new global::System.Data.DataColumn("SocialCategoryID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialCategoryID);
+                this.columnBloodGroupID = new global::System.Data.DataColumn("BloodGroupID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBloodGroupID);
+                this.columnAadharNo = new global::System.Data.DataColumn("AadharNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAadharNo);
+                this.columnStudentPhotoPath = new global::System.Data.DataColumn("StudentPhotoPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentPhotoPath);
+                this.columnStudentStatusID = new global::System.Data.DataColumn("StudentStatusID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentStatusID);
+                this.columnisActive = new global::System.Data.DataColumn("isActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnisActive);
+                this.columnGenderName = new global::System.Data.DataColumn("GenderName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenderName);
+                this.columnStudentStatusName = new global::System.Data.DataColumn("StudentStatusName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentStatusName);
+                this.columnTransportLocationID = new global::System.Data.DataColumn("TransportLocationID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportLocationID);
+                this.columnisDeleted = new global::System.Data.DataColumn("isDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnisDeleted);
+                this.columnTransportLocationName = new global::System.Data.DataColumn("TransportLocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportLocationName);
+                this.columnTransportLocationPrice = new global::System.Data.DataColumn("TransportLocationPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportLocationPrice);
+                this.columnFeeCategoryID = new global::System.Data.DataColumn("FeeCategoryID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeCategoryID);
+                this.columnStudentAddress = new global::System.Data.DataColumn("StudentAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentAddress);
+                this.columnFeeCategoryName = new global::System.Data.DataColumn("FeeCategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeCategoryName);
+                this.columnEmailID = new global::System.Data.DataColumn("EmailID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailID);
+                this.columnRollNo = new global::System.Data.DataColumn("RollNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRollNo);
+                this.columnFeeBookNo = new global::System.Data.DataColumn("FeeBookNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeBookNo);
+                this.columnAlternateContactNo = new global::System.Data.DataColumn("AlternateContactNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlternateContactNo);
+                this.columnOutstandingFee = new global::System.Data.DataColumn("OutstandingFee", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutstandingFee);
+                this.columnEmergencyContactNo = new global::System.Data.DataColumn("EmergencyContactNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmergencyContactNo);
+                this.columnNationalityID = new global::System.Data.DataColumn("NationalityID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNationalityID);
+                this.columnAdmissionClassID = new global::System.Data.DataColumn("AdmissionClassID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissionClassID);
+                this.columnAdmissionClassName = new global::System.Data.DataColumn("AdmissionClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissionClassName);
+                this.columnNationalityName = new global::System.Data.DataColumn("NationalityName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNationalityName);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class vw_OnlineAdmissionRow : global::System.Data.DataRow {
+            
+            private vw_OnlineAdmissionDataTable tablevw_OnlineAdmission;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal vw_OnlineAdmissionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_OnlineAdmission = ((vw_OnlineAdmissionDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class vw_CertificatesRow : global::System.Data.DataRow {
+            
+            private vw_CertificatesDataTable tablevw_Certificates;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal vw_CertificatesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_Certificates = ((vw_CertificatesDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class vw_OnlineAdmissionRowChangeEvent : global::System.EventArgs {
+            
+            private vw_OnlineAdmissionRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public vw_OnlineAdmissionRowChangeEvent(vw_OnlineAdmissionRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public vw_OnlineAdmissionRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -4,8 +4,184 @@ namespace zenraRa.Models {
     
     
     public partial class ssDataSet : global::System.Data.DataSet {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void vw_ExamsCBSERowChangeEventHandler(object sender, vw_ExamsCBSERowChangeEvent e);
+        
         public partial class vw_ExamsCBSEDataTable : global::System.Data.TypedTableBase<vw_ExamsCBSERow> {
-    
+            
+            private global::System.Data.DataColumn columnInstituteID;
+            
+            private global::System.Data.DataColumn columnStudentID;
+            
+            private global::System.Data.DataColumn columnSubjectCode;
+            
+            private global::System.Data.DataColumn columnT1_PT_OBT;
+            
+            private global::System.Data.DataColumn columnT1_PT_MAX;
+            
+            private global::System.Data.DataColumn columnT1_MA_OBT;
+            
+            private global::System.Data.DataColumn columnT1_PF_OBT;
+            
+            private global::System.Data.DataColumn columnT1_MA_MAX;
+            
+            private global::System.Data.DataColumn columnT1_PF_MAX;
+            
+            private global::System.Data.DataColumn columnT1_SE_OBT;
+            
+            private global::System.Data.DataColumn columnT1_SE_MAX;
+            
+            private global::System.Data.DataColumn columnT1_FINAL_OBT;
+            
+            private global::System.Data.DataColumn columnT1_FINAL_MAX;
+            
+            private global::System.Data.DataColumn columnT1_OBT;
+            
+            private global::System.Data.DataColumn columnT1_MAX;
+            
+            private global::System.Data.DataColumn columnT1_FINAL;
+            
+            private global::System.Data.DataColumn columnT2_PT_OBT;
+            
+            private global::System.Data.DataColumn columnT2_PT_MAX;
+            
+            private global::System.Data.DataColumn columnT2_MA_OBT;
+            
+            private global::System.Data.DataColumn columnT2_MA_MAX;
+            
+            private global::System.Data.DataColumn columnT2_PF_OBT;
+            
+            private global::System.Data.DataColumn columnT2_PF_MAX;
+            
+            private global::System.Data.DataColumn columnT2_SE_OBT;
+            
+            private global::System.Data.DataColumn columnT2_SE_MAX;
+            
+            private global::System.Data.DataColumn columnT2_FINAL_OBT;
+            
+            private global::System.Data.DataColumn columnT2_FINAL_MAX;
+            
+            private global::System.Data.DataColumn columnT2_OBT;
+            
+            private global::System.Data.DataColumn columnT2_MAX;
+            
+            private global::System.Data.DataColumn columnT2_FINAL;
+            
+            private global::System.Data.DataColumn columnFINAL_OBT;
+            
+            private global::System.Data.DataColumn columnFINAL_MAX;
+            
+            private global::System.Data.DataColumn columnFINAL_GRADE;
+            
+            private global::System.Data.DataColumn columnOVERALL;
+            
+            private global::System.Data.DataColumn columnSRANK;
+            
+            private global::System.Data.DataColumn columnRegNo;
+            
+            private global::System.Data.DataColumn columnAdmissionNo;
+            
+            private global::System.Data.DataColumn columnEnrolNo;
+            
+            private global::System.Data.DataColumn columnSName;
+            
+            private global::System.Data.DataColumn columnGenderID;
+            
+            private global::System.Data.DataColumn columnBatchID;
+            
+            private global::System.Data.DataColumn columnCourseName;
+            
+            private global::System.Data.DataColumn columnBatchName;
+            
+            private global::System.Data.DataColumn columnFName;
+            
+            private global::System.Data.DataColumn columnCourseID;
+            
+            private global::System.Data.DataColumn columnMName;
+            
+            private global::System.Data.DataColumn columnadmissionDate;
+            
+            private global::System.Data.DataColumn columnDOB;
+            
+            private global::System.Data.DataColumn columnPrimaryContactNo;
+            
+            private global::System.Data.DataColumn columnAadharNo;
+            
+            private global::System.Data.DataColumn columnStudentPhotoPath;
+            
+            private global::System.Data.DataColumn columnStudentStatusName;
+            
+            private global::System.Data.DataColumn columnStudentStatusID;
+            
+            private global::System.Data.DataColumn columnGenderName;
+            
+            private global::System.Data.DataColumn columnStudentAddress;
+            
+            private global::System.Data.DataColumn columnRollNo;
+            
+            private global::System.Data.DataColumn columnSubjectGroupName;
+            
+            private global::System.Data.DataColumn columnSubjectName;
+            
+            private global::System.Data.DataColumn columnsubjectDisplayOrder;
+            
+            private global::System.Data.DataColumn columnSubjectGroupCode;
+            
+            private global::System.Data.DataColumn columnInstituteID1;
+            
+            private global::System.Data.DataColumn columnSubjectGroupCode1;
+            
+            private global::System.Data.DataColumn columnSubjectCode1;
+            
+            private global::System.Data.DataColumn columnSubjectName1;
+            
+            private global::System.Data.DataColumn columnsubjectDisplayOrder1;
+            
+            private global::System.Data.DataColumn columnEmployeeID;
+            
+            private global::System.Data.DataColumn columnBatchID1;
+            
+            private global::System.Data.DataColumn columnisTeachesClass;
+            
+            private global::System.Data.DataColumn columnisClassTeacher;
+            
+            private global::System.Data.DataColumn columnCourseID1;
+            
+            private global::System.Data.DataColumn columnCourseName1;
+            
+            private global::System.Data.DataColumn columnCourseCode;
+            
+            private global::System.Data.DataColumn columnCourseTermName;
+            
+            private global::System.Data.DataColumn columnBatchName1;
+            
+            private global::System.Data.DataColumn columnstartDate;
+            
+            private global::System.Data.DataColumn columnendDate;
+            
+            private global::System.Data.DataColumn columnBatchDisplayOrder;
+            
+            private global::System.Data.DataColumn columnCourseDisplayOrder;
+            
+            private global::System.Data.DataColumn columnEmpCode;
+            
+            private global::System.Data.DataColumn columnEmpName;
+            
+            private global::System.Data.DataColumn columnEmpMobNo;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_ExamsCBSERowChangeEventHandler vw_ExamsCBSERowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_ExamsCBSERowChangeEventHandler vw_ExamsCBSERowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_ExamsCBSERowChangeEventHandler vw_ExamsCBSERowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event vw_ExamsCBSERowChangeEventHandler vw_ExamsCBSERowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
@@ -532,6 +708,218 @@ namespace zenraRa.Models {
             public global::System.Data.DataColumn FeeDepositModeIDColumn {
                 get {
                     return this.columnFeeDepositModeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnFLID = base.Columns["FLID"];
+                this.columnInstituteID = base.Columns["InstituteID"];
+                this.columnStudentID = base.Columns["StudentID"];
+                this.columnReceiptNo = base.Columns["ReceiptNo"];
+                this.columnFeeDepositModeID = base.Columns["FeeDepositModeID"];
+                this.columnFeeDepositModeName = base.Columns["FeeDepositModeName"];
+                this.columnDepositDate = base.Columns["DepositDate"];
+                this.columnTotalConfiguredAmount = base.Columns["TotalConfiguredAmount"];
+                this.columnTotalDepositedAmount = base.Columns["TotalDepositedAmount"];
+                this.columnTotalConcessionAmount = base.Columns["TotalConcessionAmount"];
+                this.columnDepositRemarks = base.Columns["DepositRemarks"];
+                this.columnChequeNo = base.Columns["ChequeNo"];
+                this.columnChequeBankID = base.Columns["ChequeBankID"];
+                this.columnChequeDate = base.Columns["ChequeDate"];
+                this.columnisDeleted = base.Columns["isDeleted"];
+                this.columnConfiguredFeeAmount = base.Columns["ConfiguredFeeAmount"];
+                this.columnDepositedFeeAmount = base.Columns["DepositedFeeAmount"];
+                this.columnConcessionAmount = base.Columns["ConcessionAmount"];
+                this.columnFeeTermName = base.Columns["FeeTermName"];
+                this.columnMonthIDs = base.Columns["MonthIDs"];
+                this.columnFeeParticularsName = base.Columns["FeeParticularsName"];
+                this.columnRegNo = base.Columns["RegNo"];
+                this.columnAdmissionNo = base.Columns["AdmissionNo"];
+                this.columnEnrolNo = base.Columns["EnrolNo"];
+                this.columnSName = base.Columns["SName"];
+                this.columnBatchName = base.Columns["BatchName"];
+                this.columnCourseName = base.Columns["CourseName"];
+                this.columnBatchID = base.Columns["BatchID"];
+                this.columnGenderID = base.Columns["GenderID"];
+                this.columnCourseID = base.Columns["CourseID"];
+                this.columnFName = base.Columns["FName"];
+                this.columnMName = base.Columns["MName"];
+                this.columnadmissionDate = base.Columns["admissionDate"];
+                this.columnDOB = base.Columns["DOB"];
+                this.columnPrimaryContactNo = base.Columns["PrimaryContactNo"];
+                this.columnAadharNo = base.Columns["AadharNo"];
+                this.columnStudentPhotoPath = base.Columns["StudentPhotoPath"];
+                this.columnFeeParticularsID = base.Columns["FeeParticularsID"];
+                this.columnFeeTermID = base.Columns["FeeTermID"];
+                this.columnPrintCopyID = base.Columns["PrintCopyID"];
+                this.columnPrintCopyName = base.Columns["PrintCopyName"];
+                this.columnPrintCopyDisplayOrder = base.Columns["PrintCopyDisplayOrder"];
+                this.columnDepositedTerms = base.Columns["DepositedTerms"];
+                this.columnChequeRemarks = base.Columns["ChequeRemarks"];
+                this.columnDishonourDate = base.Columns["DishonourDate"];
+                this.columnIsDishonoured = base.Columns["IsDishonoured"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnFLID = new global::System.Data.DataColumn("FLID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFLID);
+                this.columnInstituteID = new global::System.Data.DataColumn("InstituteID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInstituteID);
+                this.columnStudentID = new global::System.Data.DataColumn("StudentID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentID);
+                this.columnReceiptNo = new global::System.Data.DataColumn("ReceiptNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceiptNo);
+                this.columnFeeDepositModeID = new global::System.Data.DataColumn("FeeDepositModeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeDepositModeID);
+                this.columnFeeDepositModeName = new global::System.Data.DataColumn("FeeDepositModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeDepositModeName);
+                this.columnDepositDate = new global::System.Data.DataColumn("DepositDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepositDate);
+                this.columnTotalConfiguredAmount = new global::System.Data.DataColumn("TotalConfiguredAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalConfiguredAmount);
+                this.columnTotalDepositedAmount = new global::System.Data.DataColumn("TotalDepositedAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalDepositedAmount);
+                this.columnTotalConcessionAmount = new global::System.Data.DataColumn("TotalConcessionAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalConcessionAmount);
+                this.columnDepositRemarks = new global::System.Data.DataColumn("DepositRemarks", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepositRemarks);
+                this.columnChequeNo = new global::System.Data.DataColumn("ChequeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChequeNo);
+                this.columnChequeBankID = new global::System.Data.DataColumn("ChequeBankID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChequeBankID);
+                this.columnChequeDate = new global::System.Data.DataColumn("ChequeDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChequeDate);
+                this.columnisDeleted = new global::System.Data.DataColumn("isDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnisDeleted);
+                this.columnConfiguredFeeAmount = new global::System.Data.DataColumn("ConfiguredFeeAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfiguredFeeAmount);
+                this.columnDepositedFeeAmount = new global::System.Data.DataColumn("DepositedFeeAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepositedFeeAmount);
+                this.columnConcessionAmount = new global::System.Data.DataColumn("ConcessionAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConcessionAmount);
+                this.columnFeeTermName = new global::System.Data.DataColumn("FeeTermName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeTermName);
+                this.columnMonthIDs = new global::System.Data.DataColumn("MonthIDs", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMonthIDs);
+                this.columnFeeParticularsName = new global::System.Data.DataColumn("FeeParticularsName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeParticularsName);
+                this.columnRegNo = new global::System.Data.DataColumn("RegNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegNo);
+                this.columnAdmissionNo = new global::System.Data.DataColumn("AdmissionNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissionNo);
+                this.columnEnrolNo = new global::System.Data.DataColumn("EnrolNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnrolNo);
+                this.columnSName = new global::System.Data.DataColumn("SName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSName);
+                this.columnBatchName = new global::System.Data.DataColumn("BatchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBatchName);
+                this.columnCourseName = new global::System.Data.DataColumn("CourseName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCourseName);
+                this.columnBatchID = new global::System.Data.DataColumn("BatchID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBatchID);
+                this.columnGenderID = new global::System.Data.DataColumn("GenderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenderID);
+                this.columnCourseID = new global::System.Data.DataColumn("CourseID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCourseID);
+                this.columnFName = new global::System.Data.DataColumn("FName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFName);
+                this.columnMName = new global::System.Data.DataColumn("MName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMName);
+                this.columnadmissionDate = new global::System.Data.DataColumn("admissionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadmissionDate);
+                this.columnDOB = new global::System.Data.DataColumn("DOB", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOB);
+                this.columnPrimaryContactNo = new global::System.Data.DataColumn("PrimaryContactNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrimaryContactNo);
+                this.columnAadharNo = new global::System.Data.DataColumn("AadharNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAadharNo);
+                this.columnStudentPhotoPath = new global::System.Data.DataColumn("StudentPhotoPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStudentPhotoPath);
+                this.columnFeeParticularsID = new global::System.Data.DataColumn("FeeParticularsID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeParticularsID);
+                this.columnFeeTermID = new global::System.Data.DataColumn("FeeTermID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeeTermID);
+                this.columnPrintCopyID = new global::System.Data.DataColumn("PrintCopyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintCopyID);
+                this.columnPrintCopyName = new global::System.Data.DataColumn("PrintCopyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintCopyName);
+                this.columnPrintCopyDisplayOrder = new global::System.Data.DataColumn("PrintCopyDisplayOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintCopyDisplayOrder);
+                this.columnDepositedTerms = new global::System.Data.DataColumn("DepositedTerms", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepositedTerms);
+                this.columnChequeRemarks = new global::System.Data.DataColumn("ChequeRemarks", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChequeRemarks);
+                this.columnDishonourDate = new global::System.Data.DataColumn("DishonourDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDishonourDate);
+                this.columnIsDishonoured = new global::System.Data.DataColumn("IsDishonoured", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDishonoured);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class vw_ExamsCBSERow : global::System.Data.DataRow {
+            
+            private vw_ExamsCBSEDataTable tablevw_ExamsCBSE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal vw_ExamsCBSERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_ExamsCBSE = ((vw_ExamsCBSEDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class vw_FeePrintRow : global::System.Data.DataRow {
+            
+            private vw_FeePrintDataTable tablevw_FeePrint;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal vw_FeePrintRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_FeePrint = ((vw_FeePrintDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class vw_ExamsCBSERowChangeEvent : global::System.EventArgs {
+            
+            private vw_ExamsCBSERow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public vw_ExamsCBSERowChangeEvent(vw_ExamsCBSERow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public vw_ExamsCBSERow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }
