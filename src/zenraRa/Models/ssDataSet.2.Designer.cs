@@ -142,7 +142,16 @@ namespace zenraRa.Models {
             private global::System.Data.DataColumn columnVrTo;
             
             private global::System.Data.DataColumn columnVrFrom;
-
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public vw_LedgerTransactionDataTable() {
+                this.TableName = "vw_LedgerTransaction";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn VrFromColumn {
