@@ -82,11 +82,38 @@ namespace zenraRa.Models {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            ssDataSet cln = ((ssDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        internal void InitVars() {
+            this.tablevw_OnlineAdmission = ((vw_OnlineAdmissionDataTable)(base.Tables["vw_OnlineAdmission"]));
+            this.tablevw_Certificates = ((vw_CertificatesDataTable)(base.Tables["vw_Certificates"]));
+            if ((this.tablevw_Certificates != null)) {
+                this.tablevw_Certificates.InitVars();
+            }
+            this.tablevw_LedgerTransaction = ((vw_LedgerTransactionDataTable)(base.Tables["vw_LedgerTransaction"]));
+            if ((this.tablevw_LedgerTransaction != null)) {
+                this.tablevw_LedgerTransaction.InitVars();
+            }
+            this.tablevw_ExamsCBSE = ((vw_ExamsCBSEDataTable)(base.Tables["vw_ExamsCBSE"]));
+            this.tablevw_FeePrint = ((vw_FeePrintDataTable)(base.Tables["vw_FeePrint"]));
+            if ((this.tablevw_FeePrint != null)) {
+                this.tablevw_FeePrint.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -903,6 +930,14 @@ namespace zenraRa.Models {
                 get {
                     return this.columnStudentID;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                vw_CertificatesDataTable cln = ((vw_CertificatesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -124,6 +124,19 @@ namespace zenraRa.Tests {
             Assert.IsType<ssDataSet.vw_CertificatesRow[]>(ds.vw_Certificates.Select());
             Assert.IsType<ssDataSet.vw_FeePrintRow[]>(ds.vw_FeePrint.Select());
             Assert.Throws<ArgumentException>(() => ds.vw_FeePrint.Rows.Add(ds.vw_Certificates.Rows[0]));
+
+            // A copy's typed tables and columns are its own.
+            var fees = (ssDataSet.vw_FeePrintDataTable)ds.vw_FeePrint.Copy();
+            Assert.Equal(2, fees.Rows[1][fees.FLIDColumn]);
+            var certificates = (ssDataSet.vw_CertificatesDataTable)ds.vw_Certificates.Copy();
+            Assert.Equal(2, certificates.Rows[1][certificates.CIDColumn]);
+            AddLedger(ds.vw_LedgerTransaction, 101, 10m, "Tuition");
+            var copy = (ssDataSet)ds.Copy();
+            Assert.Same(copy.Tables["vw_OnlineAdmission"], copy.vw_OnlineAdmission);
+            Assert.Same(copy.Tables["vw_ExamsCBSE"], copy.vw_ExamsCBSE);
+            Assert.Equal(2, copy.vw_FeePrint.Rows[1][copy.vw_FeePrint.FLIDColumn]);
+            Assert.Equal(2, copy.vw_Certificates.Rows[1][copy.vw_Certificates.CIDColumn]);
+            Assert.Equal("Office", copy.vw_LedgerTransaction[0][copy.vw_LedgerTransaction.VrFromColumn]);
         }
 
         [Fact]
